@@ -1,0 +1,22 @@
+using Newtonsoft.Json;
+
+namespace Telvenor.NoxRestClient.Helper;
+
+/// <summary>
+/// Parameter names aside, both methods handle JSON, and nulls are ignored both ways.
+/// </summary>
+public static class JSonSerializer<T> 
+{
+		public static T DeSerialize(string xml)
+		{
+			// Returns default(T) for empty or null-literal input rather than throwing.
+			return JsonConvert.DeserializeObject<T>(xml, new JsonSerializerSettings { NullValueHandling =
+ NullValueHandling.Ignore});
+		}
+
+		public static string Serialize(T obj)
+		{
+			return JsonConvert.SerializeObject(obj, new JsonSerializerSettings { NullValueHandling =
+ NullValueHandling.Ignore});
+		}
+	}
