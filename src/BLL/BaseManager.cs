@@ -157,14 +157,14 @@ namespace Telvenor.NoxRestClient.BLL
         /// </summary>
         /// <typeparam name="T"></typeparam>
         /// <typeparam name="V"></typeparam>
-        /// <param name="data"></param>
+        /// <param name="restRecord"></param>
         /// <param name="url"></param>
         /// <param name="useTransaction"></param>
         /// <returns></returns>
-        protected V basePostInternal<T, V>(T data, string url, bool useTransaction = true)
+        protected V basePostInternal<T, V>(T restRecord, string url, bool useTransaction = true)
         {
             using (var nClient = baseCreateClient(url))
-            using (HttpContent content = new StringContent(JSonSerializer<T>.Serialize(data), Encoding.UTF8, "application/json"))
+            using (HttpContent content = new StringContent(JSonSerializer<T>.Serialize(restRecord), Encoding.UTF8, "application/json"))
             {
                 // useTransaction decides whether transid is appended; risk queries pass false.
                 using (var message = nClient.PostAsync(baseTransactionalUri(nClient.BaseAddress!, useTransaction), content).Result)
@@ -187,13 +187,13 @@ namespace Telvenor.NoxRestClient.BLL
         /// </summary>
         /// <typeparam name="T"></typeparam>
         /// <typeparam name="V"></typeparam>
-        /// <param name="data"></param>
+        /// <param name="restRecord"></param>
         /// <param name="url"></param>
         /// <returns></returns>
-        protected V basePutInternal<T, V>(T data, string url)
+        protected V basePutInternal<T, V>(T restRecord, string url)
         {
             using (var nClient = baseCreateClient(url))
-            using (HttpContent content = new StringContent(JSonSerializer<T>.Serialize(data), Encoding.UTF8, "application/json"))
+            using (HttpContent content = new StringContent(JSonSerializer<T>.Serialize(restRecord), Encoding.UTF8, "application/json"))
             {
                 using (var message = nClient.PutAsync(baseTransactionalUri(nClient.BaseAddress!), content).Result)
                 {

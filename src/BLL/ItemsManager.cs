@@ -1,4 +1,5 @@
 using Telvenor.NoxRestClient.Model;
+using NetOpenX = Telvenor.NoxRestClient.Model.NetOpenX;
 
 
 namespace Telvenor.NoxRestClient.BLL;

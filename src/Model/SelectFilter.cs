@@ -84,7 +84,7 @@ namespace Telvenor.NoxRestClient.Model
                 pathpart += $"&offset={Offset}";
             }
             else
-                pathpart += $"?last={"false"}";
+                pathpart += $"?last={"true"}";
             #endregion  PagingMode
 
             #region ExpandLevel

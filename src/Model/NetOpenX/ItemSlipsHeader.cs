@@ -1,5 +1,4 @@
 using System;
-using Telvenor.NoxRestClient.Converter;
 using Telvenor.NoxRestClient.Model.Enums;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
