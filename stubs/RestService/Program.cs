@@ -310,7 +310,7 @@ public static class StandIn
             if (id.Split(';').Contains("")) return $"bad parameter: {r} needs {key.TrimStart('#')}";
             if (oldId != null && !store[r].ContainsKey(oldId)) return $"not found: {r} {oldId}";
             if (id != oldId && store[r].ContainsKey(id)) return $"already exists: {r} {id}";
-            if (oldId != null) store[r].Remove(oldId);
+            if (oldId != null && id != oldId) store[r].Remove(oldId);
             store[r][id] = rec;
             return null;
         }
