@@ -316,9 +316,13 @@ public static class StandIn
         }
 
         // The highest number of the stored slips of the parameters' type whose number starts with prefix.
-        long NextNumber(JObject p, string prefix) => store["ItemSlips"].Keys.Select(k => k.Split(';'))
-            .Where(k => k[0] == Key(p, "DocumentType:JTFaturaTip") && k[1].StartsWith(prefix) && k[1].Length > prefix.Length && k[1][prefix.Length..].All(char.IsDigit))
-            .Select(k => long.Parse(k[1][prefix.Length..])).DefaultIfEmpty().Max();
+        long NextNumber(JObject p, string prefix)
+        {
+            var type = Key(p, "DocumentType:JTFaturaTip");
+            return store["ItemSlips"].Keys.Select(k => k.Split(';'))
+                .Where(k => k[0] == type && k[1].StartsWith(prefix) && k[1].Length > prefix.Length && k[1][prefix.Length..].All(char.IsDigit))
+                .Select(k => long.Parse(k[1][prefix.Length..])).DefaultIfEmpty().Max();
+        }
 
         IResult ReKey(HttpContext c, JObject p, string field, string value, string? customer)
         {
