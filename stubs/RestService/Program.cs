@@ -161,13 +161,13 @@ public static class StandIn
         {
             var p = await Body(c);
             var code = (string?)p["Code"] ?? "";
-            lock (gate) return Ok(c, code + (NextNumber(p, code) + 1).ToString().PadLeft(15 - code.Length, '0'));
+            lock (gate) return Ok(c, code + (HighestNumber(p, code) + 1).ToString().PadLeft(15 - code.Length, '0'));
         });
         app.MapPost("/api/v2/ItemSlips/NewEItemSlipsNumber", async Task<IResult> (HttpContext c) =>
         {
             var p = await Body(c);
             var prefix = (string?)p["Code"] + DateTime.Now.Year;
-            lock (gate) return Ok(c, prefix + (NextNumber(p, prefix) + 1).ToString("D9"));
+            lock (gate) return Ok(c, prefix + (HighestNumber(p, prefix) + 1).ToString("D9"));
         });
         app.MapPost("/api/v2/ItemSlips/IncrementNumber", async Task<IResult> (HttpContext c) =>
         {
@@ -316,7 +316,7 @@ public static class StandIn
         }
 
         // The highest number of the stored slips of the parameters' type whose number starts with prefix.
-        long NextNumber(JObject p, string prefix)
+        long HighestNumber(JObject p, string prefix)
         {
             var type = Key(p, "DocumentType:JTFaturaTip");
             return store["ItemSlips"].Keys.Select(k => k.Split(';'))
