@@ -11,7 +11,7 @@ using Telvenor.NoxRestClient.Model.NetOpenX;
 string Arg(int i, string fallback) => args.Length > i ? args[i] : fallback;
 
 var auth = new oAuth2(Arg(0, "http://127.0.0.1:7070/"));
-var login = auth.Login(new JLogin { NetsisUser = Arg(1, "NETSIS"), NetsisPassword = Arg(2, "net1"), DbName = Arg(3, "DEMO"), BranchCode = 0 });
+var login = auth.Login(new JLogin { NetsisUser = Arg(1, "USER1"), NetsisPassword = Arg(2, "pass1"), DbName = Arg(3, "DEMO"), BranchCode = 0 });
 if (!login.IsSuccessStatusCode)
 {
     Console.WriteLine("Sign-in failed: " + login.error_description);

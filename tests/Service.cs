@@ -17,7 +17,7 @@ static class Service
 
     public static string Uri => uri.Value;
 
-    public static JLogin User => new() { NetsisUser = "NETSIS", NetsisPassword = "net1", DbName = "DEMO", BranchCode = 0 };
+    public static JLogin User => new() { NetsisUser = "USER1", NetsisPassword = "pass1", DbName = "DEMO", BranchCode = 0 };
 
     /// <summary>A new client signed in as the seed user.</summary>
     public static oAuth2 SignIn()

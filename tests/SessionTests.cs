@@ -139,7 +139,7 @@ public class SessionTests
         var pub = new PublicManager(Service.Uri);
         Assert.False(string.IsNullOrEmpty(pub.Ping()));
         Assert.False(string.IsNullOrEmpty(pub.Version()));
-        var branches = await pub.AuthorizedBranchesAsync("DEMO", "NETSIS");
+        var branches = await pub.AuthorizedBranchesAsync("DEMO", "USER1");
         Assert.Equal(new[] { "Merkez", "Ankara" }, branches.Data.Select(b => b.SubeAdi));
         Assert.False(pub.AuthorizedBranches("DEMO", "NOBODY").IsSuccessful);
     }
