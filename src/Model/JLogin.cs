@@ -52,12 +52,18 @@ namespace Telvenor.NoxRestClient.Model
 
         /// <summary>
         /// Write errors are swallowed, so a failed save is not reported. The file holds the
-        /// passwords in plain JSON.
+        /// passwords in plain JSON; outside Windows only its owner may read or write it.
         /// </summary>
         public void Save()
         {
             try
             {
+                // The file's mode is narrowed before the passwords are written to it.
+                if (!OperatingSystem.IsWindows())
+                {
+                    File.AppendAllText("lastlogin.txt", "");
+                    File.SetUnixFileMode("lastlogin.txt", UnixFileMode.UserRead | UnixFileMode.UserWrite);
+                }
                 File.WriteAllText("lastlogin.txt", ToString());
             }
             catch
