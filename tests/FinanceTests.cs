@@ -18,6 +18,9 @@ public class FinanceTests
         Assert.True((await notes.PostInternalAsync(new CheckAndPNotesMain { Tip = JTCekSenType.csMSEN, BordroNo = b, EvrakAdedi = 2 })).IsSuccessful);
         Assert.Equal(new[] { b }, notes.GetInternal(JTCekSenType.csMSEN, new SelectFilter { Filter = $"BordroNo = '{b}'" }).Data.Select(n => n.BordroNo));
         Assert.Empty((await notes.GetInternalAsync(JTCekSenType.csMSEN, new SelectFilter { Filter = $"BordroNo = '{a}'" })).Data);
+        var own = new SelectFilter { CustomParam = new() { "q=" + Uri.EscapeDataString($"BordroNo = '{a}'") } };
+        Assert.Empty(notes.GetInternal(JTCekSenType.csMSEN, own).Data); // the caller's own parameters are sent, and kept
+        Assert.Equal(new[] { "q=" + Uri.EscapeDataString($"BordroNo = '{a}'") }, own.CustomParam);
         Assert.Equal(1, notes.GetInternalById($"csMCEK;{a}").Data.EvrakAdedi);
         var param = new CheckAndPNotesMainParam();
         param.SetParam(new[] { "csMSEN", b });

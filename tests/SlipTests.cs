@@ -36,6 +36,9 @@ public class SlipTests
         var filter = new SelectFilter { Filter = $"CariKod = '{customer}'" };
         Assert.Equal(new[] { "A1" }, slips.GetInternal(JTFaturaTip.ftSFat, filter).Data.Select(s => s.FatUst.FATIRS_NO));
         Assert.Equal(new[] { "W1" }, (await slips.GetInternalAsync(JTFaturaTip.ftSIrs, filter)).Data.Select(s => s.FatUst.FATIRS_NO));
+        var own = new SelectFilter { CustomParam = new() { "q=" + Uri.EscapeDataString($"CariKod = '{customer}'") } };
+        Assert.Equal(new[] { "W1" }, slips.GetInternal(JTFaturaTip.ftSIrs, own).Data.Select(s => s.FatUst.FATIRS_NO)); // own parameters sent, and kept
+        Assert.Equal(new[] { "q=" + Uri.EscapeDataString($"CariKod = '{customer}'") }, own.CustomParam);
         Assert.Equal(new[] { "A1", "W1" }, slips.CustomCustomerMainInfo(new SelectFilter { Filter = $"CariKod = '{customer}'" }).Data.Select(h => h.FATIRS_NO));
 
         var waybill = Names(new ItemSlipsParam(), "ftSIrs", "W1", customer);

@@ -52,11 +52,13 @@ namespace Telvenor.NoxRestClient.BLL
 
         public TSelectData<CheckAndPNotesMain> GetInternal(JTCekSenType tip, SelectFilter filter = null)
         {
-            // When a filter is passed in, its CustomParam is replaced, not appended to, so any
-            // custom parameters the caller set are lost and the caller's filter object is changed.
+            // When a filter is passed in, a copy of it is sent with docType added to its CustomParam,
+            // so the caller's custom parameters are kept and the caller's filter object is unchanged.
             if (!UtiliyExtentions.isNotAssigned(filter))
             {
-                filter.CustomParam = new List<string>() { $"docType={tip}"};
+                filter = new SelectFilter() { ExpandLevel = filter.ExpandLevel, Fields = filter.Fields, Filter = filter.Filter, First = filter.First,
+                    Last = filter.Last, Limit = filter.Limit, Offset = filter.Offset, Sort = filter.Sort,
+                    CustomParam = new List<string>(filter.CustomParam ?? new List<string>()) { $"docType={tip}"} };
             }
             else
             {

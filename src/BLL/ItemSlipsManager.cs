@@ -164,10 +164,11 @@ namespace Telvenor.NoxRestClient.BLL
             // derived from the enum name of tip.
             if (!UtiliyExtentions.isNotAssigned(filter))
             {
-                // Any CustomParam list the caller already set on the filter is replaced, not
-                // merged, so docType is the only custom parameter ever sent; the caller's filter
-                // object is also changed in place.
-                filter.CustomParam = new List<string>() { string.Format("docType={0}",tip.ToString()) };
+                // A copy of the caller's filter is sent with docType added to its CustomParam, so the
+                // caller's custom parameters are kept and the caller's filter object is unchanged.
+                filter = new SelectFilter() { ExpandLevel = filter.ExpandLevel, Fields = filter.Fields, Filter = filter.Filter, First = filter.First,
+                    Last = filter.Last, Limit = filter.Limit, Offset = filter.Offset, Sort = filter.Sort,
+                    CustomParam = new List<string>(filter.CustomParam ?? new List<string>()) { string.Format("docType={0}",tip.ToString()) } };
             }
             else
             {
