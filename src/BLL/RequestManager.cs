@@ -34,7 +34,7 @@ namespace Telvenor.NoxRestClient.BLL
             {
                 BaseAddress = new Uri(
                     baseUri: new Uri(this._oAuth2.ServiceUri),
-                    relativeUri: Path + (TransId != "" ? (Path.Contains('?') ? "&" : "?") + "transid=" + TransId : "")
+                    relativeUri: Path + (!string.IsNullOrEmpty(TransId) ? (Path.Contains('?') ? "&" : "?") + "transid=" + TransId : "")
                 )
             };
 

@@ -127,9 +127,9 @@ namespace Telvenor.NoxRestClient.BLL
         /// </summary>
         public TResult<SafeDepositBalances> LastBalance(string id)
         {
-            // Unlike the other routes, the id goes in an unencoded query string, so an id
-            // containing '&' or '#' would split or truncate the parameter.
-            return baseGetInternal<TResult<SafeDepositBalances>>(BASEURL + $"/LastBalance?id={id}");
+            // Unlike the other routes, the id goes in the query string, encoded so that '&' or '#'
+            // in it stays part of the parameter.
+            return baseGetInternal<TResult<SafeDepositBalances>>(BASEURL + $"/LastBalance?id={Uri.EscapeDataString(id)}");
         }
 
         /// <summary>
