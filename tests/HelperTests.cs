@@ -26,7 +26,8 @@ public class HelperTests
             Assert.Equal(login.DbName, loaded.DbName);
             Assert.Equal("kept", loaded.HashCode);
             Assert.Equal(login.ToString(), File.ReadAllText("lastlogin.txt"));
-            Assert.Equal(UnixFileMode.UserRead | UnixFileMode.UserWrite, File.GetUnixFileMode("lastlogin.txt")); // the passwords are for its owner alone
+            if (!OperatingSystem.IsWindows())
+                Assert.Equal(UnixFileMode.UserRead | UnixFileMode.UserWrite, File.GetUnixFileMode("lastlogin.txt")); // the passwords are for its owner alone
 
             var list = new TSelectData<Project> { IsSuccessful = true, TotalCount = 7, Data = new() { new Project { Proje_Kodu = "P1" } } };
             Assert.Equal("{\"TotalCount\":7,\"Data\":[{\"Proje_Kodu\":\"P1\"}],\"IsSuccessful\":true}", list.Serialize());
