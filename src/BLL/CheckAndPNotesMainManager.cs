@@ -56,9 +56,7 @@ namespace Telvenor.NoxRestClient.BLL
             // so the caller's custom parameters are kept and the caller's filter object is unchanged.
             if (!UtiliyExtentions.isNotAssigned(filter))
             {
-                filter = new SelectFilter() { ExpandLevel = filter.ExpandLevel, Fields = filter.Fields, Filter = filter.Filter, First = filter.First,
-                    Last = filter.Last, Limit = filter.Limit, Offset = filter.Offset, Sort = filter.Sort,
-                    CustomParam = new List<string>(filter.CustomParam ?? new List<string>()) { $"docType={tip}"} };
+                filter = filter.WithCustomParam($"docType={tip}");
             }
             else
             {

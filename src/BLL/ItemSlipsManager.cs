@@ -166,9 +166,7 @@ namespace Telvenor.NoxRestClient.BLL
             {
                 // A copy of the caller's filter is sent with docType added to its CustomParam, so the
                 // caller's custom parameters are kept and the caller's filter object is unchanged.
-                filter = new SelectFilter() { ExpandLevel = filter.ExpandLevel, Fields = filter.Fields, Filter = filter.Filter, First = filter.First,
-                    Last = filter.Last, Limit = filter.Limit, Offset = filter.Offset, Sort = filter.Sort,
-                    CustomParam = new List<string>(filter.CustomParam ?? new List<string>()) { string.Format("docType={0}",tip.ToString()) } };
+                filter = filter.WithCustomParam(string.Format("docType={0}",tip.ToString()));
             }
             else
             {

@@ -30,6 +30,16 @@ namespace Telvenor.NoxRestClient.Model
         public List<SortParam> Sort { get; set; }
 
         /// <summary>
+        /// A copy of this filter with param added to its own CustomParam; this filter is left unchanged.
+        /// </summary>
+        internal SelectFilter WithCustomParam(string param)
+        {
+            var copy = (SelectFilter)MemberwiseClone();
+            copy.CustomParam = new List<string>(CustomParam ?? new List<string>()) { param };
+            return copy;
+        }
+
+        /// <summary>
         /// Joins Fields with commas, e.g. ["a","b"] gives "a,b". Throws if Fields is null.
         /// </summary>
         public string GetFields()
