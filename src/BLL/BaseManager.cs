@@ -60,35 +60,35 @@ namespace Telvenor.NoxRestClient.BLL
         {
             // A new client is built per request and disposed by the caller, so headers never leak
             // between calls.
-            HttpClient Proxy = null;
+            HttpClient client = null;
 
             // Only the compressed path uses a handler with automatic decompression and the proxy
             // turned off.
             if (_oAuth2.AllowCompress)
-                Proxy = new HttpClient(new HttpClientHandler
+                client = new HttpClient(new HttpClientHandler
                 {
                     UseProxy = false,
                     AutomaticDecompression = DecompressionMethods.Deflate | DecompressionMethods.GZip,
                 });
             else
-                Proxy = new HttpClient();
+                client = new HttpClient();
 
             // ServiceUri needs a trailing slash; otherwise its last path segment is replaced when
             // "api/v2/" is resolved against it.
-            Proxy.BaseAddress = new Uri(new Uri(_oAuth2.ServiceUri), "api/v2/" + url);
-            Proxy.DefaultRequestHeaders.Add("Authorization", "Bearer " + _oAuth2.AccessToken);
+            client.BaseAddress = new Uri(new Uri(_oAuth2.ServiceUri), "api/v2/" + url);
+            client.DefaultRequestHeaders.Add("Authorization", "Bearer " + _oAuth2.AccessToken);
 
             // Subscribers run after the Authorization header is set and before the encoding header
             // and timeout, so they can change the headers but not the timeout.
             if (UtiliyExtentions.isAssigned(ChangeHeader))
-                ChangeHeader.Invoke(Proxy);
+                ChangeHeader.Invoke(client);
 
             if (_oAuth2.AllowCompress)
-                Proxy.DefaultRequestHeaders.Add("Accept-Encoding", "gzip, deflate");
+                client.DefaultRequestHeaders.Add("Accept-Encoding", "gzip, deflate");
 
             // TimeOut is in seconds; 30 gives a 30-second limit per request.
-            Proxy.Timeout = TimeSpan.FromSeconds(_oAuth2.TimeOut);
-            return Proxy;
+            client.Timeout = TimeSpan.FromSeconds(_oAuth2.TimeOut);
+            return client;
         }
 
         /// <summary>
@@ -108,10 +108,9 @@ namespace Telvenor.NoxRestClient.BLL
             // A 401 is only marked when the body deserializes into an IErrorResult; other failure
             // codes pass through unmarked.
             if (message.StatusCode == HttpStatusCode.Unauthorized)
-                if (result is IErrorResult)
+                if (result is IErrorResult errorResult)
                 {
-                    var asd = result as IErrorResult;
-                    asd.ErrorCode = "401";
+                    errorResult.ErrorCode = "401";
                 }
             return result;
         }
@@ -144,10 +143,9 @@ namespace Telvenor.NoxRestClient.BLL
             string input = message.Content.ReadAsStringAsync().Result;
             V? result = JSonSerializer<V>.DeSerialize(input);
             if (message.StatusCode == HttpStatusCode.Unauthorized)
-                if (result is IErrorResult)
+                if (result is IErrorResult errorResult)
                 {
-                    var asd = result as IErrorResult;
-                    asd.ErrorCode = "401";
+                    errorResult.ErrorCode = "401";
                 }
             return result!;
         }
@@ -172,10 +170,9 @@ namespace Telvenor.NoxRestClient.BLL
                     string input = message.Content.ReadAsStringAsync().Result;
                     V? result = JSonSerializer<V>.DeSerialize(input);
                     if (message.StatusCode == HttpStatusCode.Unauthorized)
-                        if (result is IErrorResult)
+                        if (result is IErrorResult errorResult)
                         {
-                            var asd = result as IErrorResult;
-                            asd.ErrorCode = "401";
+                            errorResult.ErrorCode = "401";
                         }
                     return result!;
                 }
@@ -200,10 +197,9 @@ namespace Telvenor.NoxRestClient.BLL
                     string input = message.Content.ReadAsStringAsync().Result;
                     V? result = JSonSerializer<V>.DeSerialize(input);
                     if (message.StatusCode == HttpStatusCode.Unauthorized)
-                        if (result is IErrorResult)
+                        if (result is IErrorResult errorResult)
                         {
-                            var asd = result as IErrorResult;
-                            asd.ErrorCode = "401";
+                            errorResult.ErrorCode = "401";
                         }
                     return result!;
                 }
