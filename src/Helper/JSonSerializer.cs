@@ -3,14 +3,14 @@ using Newtonsoft.Json;
 namespace Telvenor.NoxRestClient.Helper;
 
 /// <summary>
-/// Parameter names aside, both methods handle JSON, and nulls are ignored both ways.
+/// Both methods handle JSON, and nulls are ignored both ways.
 /// </summary>
 public static class JSonSerializer<T> 
 {
-		public static T DeSerialize(string xml)
+		public static T DeSerialize(string json)
 		{
 			// Returns default(T) for empty or null-literal input rather than throwing.
-			return JsonConvert.DeserializeObject<T>(xml, new JsonSerializerSettings { NullValueHandling =
+			return JsonConvert.DeserializeObject<T>(json, new JsonSerializerSettings { NullValueHandling =
  NullValueHandling.Ignore});
 		}
 
