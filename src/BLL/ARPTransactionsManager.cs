@@ -34,7 +34,7 @@ namespace Telvenor.NoxRestClient.BLL
         {
             // The integer id is formatted into the path, so 42 gives "ARPTransactions/42/"; a set
             // TransactionId is appended as transid.
-            return base.baseDeleteInternal<TResult<string>>(string.Format("{0}/{1}/", "ARPTransactions", id));
+            return base.baseDeleteInternal<TResult<string>>(string.Format("{0}/{1}/", BASEURL, id));
         }
 
         /// <summary>
@@ -47,7 +47,7 @@ namespace Telvenor.NoxRestClient.BLL
             TResult<string> tResult = new TResult<string>();
             // The blocking delete runs on a pool thread; the awaited task hands back its result or
             // rethrows its exception.
-            await Task.Run<TResult<string>>(() => tResult = DeleteInternalById(id));
+            await Task.Run(() => tResult = DeleteInternalById(id));
             return tResult;
         }
 
@@ -83,7 +83,7 @@ namespace Telvenor.NoxRestClient.BLL
             TSelectData<ARPTransactions> tSelectDatum = new TSelectData<ARPTransactions>();
             // The placeholder is replaced by the value GetInternal returns once the pool thread
             // finishes.
-            await Task.Run<TSelectData<ARPTransactions>>(() => tSelectDatum = GetInternal(filter));
+            await Task.Run(() => tSelectDatum = GetInternal(filter));
             return tSelectDatum;
         }
 
@@ -95,7 +95,7 @@ namespace Telvenor.NoxRestClient.BLL
         public TResult<ARPTransactions> GetInternalById(int id)
         {
             // No filter is sent, so the request goes to exactly "ARPTransactions/{id}/".
-            return base.baseGetInternal<TResult<ARPTransactions>>(string.Format("{0}/{1}/", "ARPTransactions", id), null);
+            return base.baseGetInternal<TResult<ARPTransactions>>(string.Format("{0}/{1}/", BASEURL, id), null);
         }
 
         /// <summary>
@@ -106,7 +106,7 @@ namespace Telvenor.NoxRestClient.BLL
         public async Task<TResult<ARPTransactions>> GetInternalByIdAsync(int id)
         {
             TResult<ARPTransactions> tResult = new TResult<ARPTransactions>();
-            await Task.Run<TResult<ARPTransactions>>(() => tResult = GetInternalById(id));
+            await Task.Run(() => tResult = GetInternalById(id));
             return tResult;
         }
 
@@ -129,7 +129,7 @@ namespace Telvenor.NoxRestClient.BLL
         public async Task<TResult<ARPTransactions>> PostInternalAsync(ARPTransactions restRecord)
         {
             TResult<ARPTransactions> tResult = new TResult<ARPTransactions>();
-            await Task.Run<TResult<ARPTransactions>>(() => tResult = PostInternal(restRecord));
+            await Task.Run(() => tResult = PostInternal(restRecord));
             return tResult;
         }
 
@@ -142,7 +142,7 @@ namespace Telvenor.NoxRestClient.BLL
         public TResult<ARPTransactions> PutInternal(int id, ARPTransactions restRecord)
         {
             // PUT has no transaction flag; a set TransactionId is always appended.
-            return base.basePutInternal<ARPTransactions, TResult<ARPTransactions>>(restRecord, string.Format("{0}/{1}/", "ARPTransactions", id));
+            return base.basePutInternal<ARPTransactions, TResult<ARPTransactions>>(restRecord, string.Format("{0}/{1}/", BASEURL, id));
         }
 
         /// <summary>
@@ -154,7 +154,7 @@ namespace Telvenor.NoxRestClient.BLL
         public async Task<TResult<ARPTransactions>> PutInternalAsync(int id, ARPTransactions restRecord)
         {
             TResult<ARPTransactions> tResult = new TResult<ARPTransactions>();
-            await Task.Run<TResult<ARPTransactions>>(() => tResult = PutInternal(id, restRecord));
+            await Task.Run(() => tResult = PutInternal(id, restRecord));
             return tResult;
         }
     }

@@ -36,7 +36,7 @@ namespace Telvenor.NoxRestClient.BLL
             // The path joins the base segment with "/PrimInfo/"; the trailing slash matters
             // because the base client resolves a filter string relative to this address, and
             // without it the last segment would be replaced.
-            return base.baseGetInternal<TSelectData<ARPsPrimInfo>>(string.Concat("ARPs", "/PrimInfo/"), filter);
+            return base.baseGetInternal<TSelectData<ARPsPrimInfo>>(string.Concat(BASEURL, "/PrimInfo/"), filter);
         }
 
         /// <summary>
@@ -50,7 +50,7 @@ namespace Telvenor.NoxRestClient.BLL
             // The blocking call runs on a pool thread; the placeholder result is replaced by
             // whatever the call returns, and any exception from it surfaces when the task is
             // awaited.
-            await Task.Run<TSelectData<ARPsPrimInfo>>(() => tSelectDatum = CustomCustomerMainInfo(filter));
+            await Task.Run(() => tSelectDatum = CustomCustomerMainInfo(filter));
             return tSelectDatum;
         }
 
@@ -63,7 +63,7 @@ namespace Telvenor.NoxRestClient.BLL
         {
             // Risk queries pass false so the manager's TransactionId is never appended; the result
             // wraps the risk amount as a double.
-            return base.basePostInternal<ARPsRiskParam, TResult<double>>(restRecord, string.Concat("ARPs", "/Risk/"), false);
+            return base.basePostInternal<ARPsRiskParam, TResult<double>>(restRecord, string.Concat(BASEURL, "/Risk/"), false);
         }
 
         /// <summary>
@@ -76,7 +76,7 @@ namespace Telvenor.NoxRestClient.BLL
             TResult<double> tResult = new TResult<double>();
             // Same pattern as the other async forms: the synchronous call runs on a pool thread
             // and its result overwrites the placeholder.
-            await Task.Run<TResult<double>>(() => tResult = CustomerRisk(restRecord));
+            await Task.Run(() => tResult = CustomerRisk(restRecord));
             return tResult;
         }
 
@@ -89,7 +89,7 @@ namespace Telvenor.NoxRestClient.BLL
         {
             // The id is put into the path as given, so a value such as "C001" becomes
             // "ARPs/C001/"; a null or empty id yields "ARPs//".
-            return base.baseDeleteInternal<TResult<string>>(string.Format("{0}/{1}/", "ARPs", id));
+            return base.baseDeleteInternal<TResult<string>>(string.Format("{0}/{1}/", BASEURL, id));
         }
 
         /// <summary>
@@ -100,7 +100,7 @@ namespace Telvenor.NoxRestClient.BLL
         public async Task<TResult<string>> DeleteInternalByIdAsync(string id)
         {
             TResult<string> tResult = new TResult<string>();
-            await Task.Run<TResult<string>>(() => tResult = DeleteInternalById(id));
+            await Task.Run(() => tResult = DeleteInternalById(id));
             return tResult;
         }
 
@@ -135,7 +135,7 @@ namespace Telvenor.NoxRestClient.BLL
         public async Task<TSelectData<ARPs>> GetInternalAsync(SelectFilter filter = null)
         {
             TSelectData<ARPs> tSelectDatum = new TSelectData<ARPs>();
-            await Task.Run<TSelectData<ARPs>>(() => tSelectDatum = GetInternal(filter));
+            await Task.Run(() => tSelectDatum = GetInternal(filter));
             return tSelectDatum;
         }
 
@@ -147,7 +147,7 @@ namespace Telvenor.NoxRestClient.BLL
         public TResult<ARPs> GetInternalById(string id)
         {
             // Null filter means the request hits exactly "ARPs/{id}/" with no query part.
-            return base.baseGetInternal<TResult<ARPs>>(string.Format("{0}/{1}/", "ARPs", id), null);
+            return base.baseGetInternal<TResult<ARPs>>(string.Format("{0}/{1}/", BASEURL, id), null);
         }
 
         /// <summary>
@@ -158,7 +158,7 @@ namespace Telvenor.NoxRestClient.BLL
         public async Task<TResult<ARPs>> GetInternalByIdAsync(string id)
         {
             TResult<ARPs> tResult = new TResult<ARPs>();
-            await Task.Run<TResult<ARPs>>(() => tResult = GetInternalById(id));
+            await Task.Run(() => tResult = GetInternalById(id));
             return tResult;
         }
 
@@ -182,7 +182,7 @@ namespace Telvenor.NoxRestClient.BLL
         public async Task<TResult<ARPs>> PostInternalAsync(ARPs restRecord)
         {
             TResult<ARPs> tResult = new TResult<ARPs>();
-            await Task.Run<TResult<ARPs>>(() => tResult = PostInternal(restRecord));
+            await Task.Run(() => tResult = PostInternal(restRecord));
             return tResult;
         }
 
@@ -196,7 +196,7 @@ namespace Telvenor.NoxRestClient.BLL
         {
             // Updates always go through the transactional Uri, so a set TransactionId is appended
             // here as well.
-            return base.basePutInternal<ARPs, TResult<ARPs>>(restRecord, string.Format("{0}/{1}/", "ARPs", id));
+            return base.basePutInternal<ARPs, TResult<ARPs>>(restRecord, string.Format("{0}/{1}/", BASEURL, id));
         }
 
         /// <summary>
@@ -208,7 +208,7 @@ namespace Telvenor.NoxRestClient.BLL
         public async Task<TResult<ARPs>> PutInternalAsync(string id, ARPs restRecord)
         {
             TResult<ARPs> tResult = new TResult<ARPs>();
-            await Task.Run<TResult<ARPs>>(() => tResult = PutInternal(id, restRecord));
+            await Task.Run(() => tResult = PutInternal(id, restRecord));
             return tResult;
         }
     }

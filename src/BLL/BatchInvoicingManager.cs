@@ -46,7 +46,7 @@ namespace Telvenor.NoxRestClient.BLL
             TResult<BatchInvoicing> tResult = new TResult<BatchInvoicing>();
             // The synchronous post runs on a pool thread and its result replaces the placeholder;
             // exceptions surface at the await.
-            await Task.Run<TResult<BatchInvoicing>>(() => tResult = PostInternal(restRecord));
+            await Task.Run(() => tResult = PostInternal(restRecord));
             return tResult;
         }
     }
