@@ -85,7 +85,7 @@ namespace Telvenor.NoxRestClient.Model
             string pathpart = "";
             #region PagingMode
             if (First)
-                pathpart += $"?first={"true"}";
+                pathpart += "?first=true";
             else if (!Last)
             {
                 // A Limit of zero or below becomes 10, e.g. Limit 0 and Offset 20 give
@@ -94,7 +94,7 @@ namespace Telvenor.NoxRestClient.Model
                 pathpart += $"&offset={Offset}";
             }
             else
-                pathpart += $"?last={"true"}";
+                pathpart += "?last=true";
             #endregion  PagingMode
 
             #region ExpandLevel
@@ -106,7 +106,7 @@ namespace Telvenor.NoxRestClient.Model
             #region Sort
             if (Sort.HasItems())
             {
-                pathpart += $"&sort={GetSort().ToString()}";
+                pathpart += $"&sort={GetSort()}";
             }
             #endregion Sort
 
